@@ -7,6 +7,8 @@ namespace TORVILOR
     /// </summary>
 	public partial class AnimationCurveAsset : ScriptableObject
     {
+        public AnimationCurve curve;
+
         public AnimationCurveAsset()
         {
             curve = AnimationCurve.Linear(0, 0, 1, 1);
