@@ -5,7 +5,7 @@ namespace TORVILOR
     /// <summary>
     /// Usefull for storing curves that are made at design-time.
     /// </summary>
-	public partial class AnimationCurveAsset : ScriptableObject
+    public partial class AnimationCurveAsset : ScriptableObject
     {
         public AnimationCurve curve;
 
